@@ -5,11 +5,11 @@ namespace Obsalin
 {
     public class OlxUser
     {
-        private OlxUserData __data;
+        private OlxUserData dataField;
 
         public OlxUserData data {
-            get {return __data;}
-            set { __data = value; }
+            get {return dataField;}
+            set { dataField = value; }
         }
     }
 
